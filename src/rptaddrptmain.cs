@@ -93,9 +93,7 @@ namespace rptaddrpt_
             try
             {
                 // A null variable means this screen defines no global variable under sVariable.
-                IGlobalVariable Variable = null;
-
-                return Variable;
+                return null;
             }
             catch (Exception ex)
             {

@@ -2327,7 +2327,7 @@ namespace rptaddrpt_
         #endregion "FillMessageObject"
 
 
-        #region "shiftled added events"
+        #region "async task events"
 
         #region "BeginPerformTask_Start"
         /// <summary>
